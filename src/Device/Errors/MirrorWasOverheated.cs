@@ -1,0 +1,11 @@
+using OptoProductModuleApi.Dtos;
+
+namespace MrE2ModuleSdk.Device.Errors
+{
+	public class MirrorWasOverheated : IDeviceErrorState
+	{
+		public EDeviceErrorType ErrorType => EDeviceErrorType.ErrorWasActive;
+
+		public int Code => 0x400;
+	}
+}

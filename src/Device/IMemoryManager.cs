@@ -1,0 +1,7 @@
+namespace MrE2ModuleSdk.Device
+{
+	public interface IMemoryManager
+	{
+		void SaveMemoryPersistence();
+	}
+}

@@ -1,0 +1,14 @@
+using MrE2ModuleSdk.Device.Properties;
+using OptoProductModuleApi.Device;
+
+namespace MrE2ModuleSdk.Device.Systems
+{
+	public class TemperatureSensorMirrorDeviceSystem : IDeviceSystem
+	{
+		public long Id => 6;
+
+		public TemperatureSensorMirrorDeviceSystem()
+		{
+		}
+	}
+}

@@ -1,0 +1,8 @@
+namespace MrE2ModuleSdk.Dto
+{
+    public enum EAxis
+    {
+        X = 0,
+        Y = 1,
+    }
+}

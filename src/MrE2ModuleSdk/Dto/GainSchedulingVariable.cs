@@ -1,0 +1,14 @@
+namespace MrE2ModuleSdk.Dto
+{
+    /// <summary>
+    /// Control mode gain scheduling variable.
+    /// </summary>
+    public enum GainSchedulingVariable
+    {
+        OpticalFeedbackDesired = 0x00,
+
+        OpticalFeedbackCurrent = 0x00,
+
+        OpticalFeedbackError = 0x00,
+    }
+}
