@@ -11,6 +11,7 @@ using OptoProductModuleApi;
 using MrE2ModuleSdk.Device.Errors;
 using MrE2ModuleSdk.Device.Registers;
 using MrE2ModuleSdk.Dto;
+using MrE2ModuleSdk.Service.Contract;
 using MrE2ModuleSdk.Services;
 
 namespace MrE2ModuleSdk.Device
@@ -464,7 +465,7 @@ namespace MrE2ModuleSdk.Device
         {
             return
                 (EUnitType)
-                GetSingleRegisterValueInt(axis == EAxis.X ? EmrE2Registers.InputStageStaticInputTypeX : EmrE2Registers.InputStageStaticInputTypeY);
+                GetSingleRegisterValueInt(axis == EAxis.X ? EmrE2Registers.InputStageStaticInputActiveStaticInputTypeX : EmrE2Registers.InputStageStaticInputActiveStaticInputTypeY);
         }
 
         /// <summary>
@@ -491,8 +492,8 @@ namespace MrE2ModuleSdk.Device
             return
                 (EUnitType)
                 GetSingleRegisterValueInt(axis == EAxis.X
-                                              ? EmrE2Registers.InputStageAnalogInputTypeX
-                                              : EmrE2Registers.InputStageAnalogInputTypeY);
+                                              ? EmrE2Registers.InputStageAnalogInputActiveInputTypeX
+                                              : EmrE2Registers.InputStageAnalogInputActiveInputTypeY);
         }
 
         /// <summary>
@@ -784,7 +785,7 @@ namespace MrE2ModuleSdk.Device
         {
             var systemForWrite = MrE2EnumExtender.GetInputStageRegisterSystemId(selectedInputStageSystemRegisters, axis);
 
-            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(axis == EAxis.X ? EmrE2Registers.StageSystemX : EmrE2Registers.StageSystemY, (int)systemForWrite));
+            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(axis == EAxis.X ? EmrE2Registers.InputStageSystemX : EmrE2Registers.InputStageSystemY, (int)systemForWrite));
         }
 
         /// <summary>
@@ -804,7 +805,7 @@ namespace MrE2ModuleSdk.Device
         /// </returns>
         public EmrE2InputStageSystems ReadActiveInputStageSystem(EAxis axis)
         {
-            var inputStageSystem = GetSingleRegisterValueInt(axis == EAxis.X ? EmrE2Registers.StageSystemX : EmrE2Registers.StageSystemY);
+            var inputStageSystem = GetSingleRegisterValueInt(axis == EAxis.X ? EmrE2Registers.InputStageSystemX : EmrE2Registers.InputStageSystemY);
             if (inputStageSystem == -1)
             {
                 return EmrE2InputStageSystems.Unknown;

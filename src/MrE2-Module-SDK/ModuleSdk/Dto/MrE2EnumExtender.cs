@@ -16,7 +16,7 @@ namespace MrE2ModuleSdk.Dto
 
             return valueAttributes.Length > 0
                 ? ((ControlModeAtribute) valueAttributes[0]).UnitType
-                : EUnitType.None;
+                : EUnitType.Undefined;
         }
 
         public static bool IsX(this EAxis axis)

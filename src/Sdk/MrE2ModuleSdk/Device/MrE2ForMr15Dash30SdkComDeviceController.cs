@@ -5,7 +5,12 @@ using System.Collections.Generic;
 
 namespace MrE2ModuleSdk.Device
 {
-    public class MrE2ForMr15Dash30SdkComDeviceController : IMrE2ForMr15Dash30SdkComDeviceController
+    public class MrE2ForMr15Dash30SdkComDeviceController : IMrE2ForMr15Dash30SdkComDeviceController,
+        IStatus, IBoardEeprom, IDeviceEeprom, ITemperatureManager, IOpticalFeedbackManager, ILogger,
+        IMiscellaneousFeatures, IMemoryManager, ISnapshotManager, IVectorAdapter, ISpi, II2C,
+        ISignalFlowManager, IInputStage, IInputConditioningStage, IControlModeStage, IOutputStage,
+        IStaticValue, IAnalogInput, ISignalGenerator, IArbitraryVector, IOpticalFeedbackPid, IAnglePid,
+        IOffsetAndScale, ILinearOutput
     {
         private readonly IMrE2ForMr15Dash30DeviceController _controller = new MrE2ForMr15Dash30DeviceController(null);
 

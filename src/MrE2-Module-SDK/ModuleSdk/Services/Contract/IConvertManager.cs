@@ -1,0 +1,12 @@
+namespace MrE2ModuleSdk.Service.Contract
+{
+    /// <summary>
+    /// Converts angles between radians and degrees.
+    /// </summary>
+    public interface IConvertManager
+    {
+        float ConvertRadiansToDegrees(float radians);
+
+        float ConvertDegreesToRadians(float degrees);
+    }
+}
