@@ -65,9 +65,9 @@ namespace SimulatedBoard
             SetInt(SnapshotCapacity, 10);
             SetInt(LoggerMinimumSamplingRate, 1);
             SetInt(LoggerMaximumSamplingRate, 100000);
-            SetFloat(VectorPatternMinimumSamplingRateX, 1f);
+            SetFloat(VectorPatternMinimumSamplingRateX, 0.5f);
             SetFloat(VectorPatternMaximumSamplingRateX, 100000f);
-            SetFloat(VectorPatternMinimumSamplingRateY, 1f);
+            SetFloat(VectorPatternMinimumSamplingRateY, 0.5f);
             SetFloat(VectorPatternMaximumSamplingRateY, 100000f);
 
             var identity = new[] { 1203, 1, 'R', 2, 4, 0, 117, 3, 1, 0x21, 0x14 };

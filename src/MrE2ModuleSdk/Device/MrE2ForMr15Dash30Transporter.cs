@@ -131,7 +131,7 @@ namespace MrE2ModuleSdk.Device
         /// <returns>Proxy FPGA version value.</returns>
         public int GetProxyFpgaVersion()
         {
-            return GetSystemRegisterValue((int)SystemIdRegisters.R2SystemsIdCpuFpgaVersion);
+            return GetSystemRegisterValue((int)SystemIdRegisters.R2SystemsIdPxfpFpgaVersion);
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace MrE2ModuleSdk.Device
         /// <returns>CPU FPGA version value.</returns>
         public int GetCpuFpgaVersion()
         {
-            return GetSystemRegisterValue((int)SystemIdRegisters.R2SystemsIdPxfpFpgaVersion);
+            return GetSystemRegisterValue((int)SystemIdRegisters.R2SystemsIdCpuFpgaVersion);
         }
 
         /// <summary>
@@ -243,12 +243,12 @@ namespace MrE2ModuleSdk.Device
         public IList<int> ReadLoggerRegisterLog(int registerNumber, int startIndex = 0, int endIndex = 5000)
         {
             List<int> values = new List<int>();
-            if ((startIndex < 0) && (startIndex > 5000))
+            if ((startIndex < 0) || (startIndex > 5000))
             {
                 throw new ArgumentOutOfRangeException("startIndex", "Parameter is out of range <0,5000>");
             }
 
-            if ((endIndex < 0) && (endIndex > 5000))
+            if ((endIndex < 0) || (endIndex > 5000))
             {
                 throw new ArgumentOutOfRangeException("endIndex", "Parameter is out of range <0,5000>");
             }
@@ -293,7 +293,7 @@ namespace MrE2ModuleSdk.Device
         /// <param name="ledIntensity">Mirror led intensity. 1.0f corresponds to 100mA.</param>
         public void WriteMiscellaneousFeaturesMirrorLedIntensity(float ledIntensity)
         {
-            if ((ledIntensity < 0) && (ledIntensity > 1.0f))
+            if ((ledIntensity < 0) || (ledIntensity > 1.0f))
             {
                 throw new ArgumentOutOfRangeException("ledIntensity", "Mirror led intensity is out of range <0,1>. 1.0 corresponds to 100mA");
             }
@@ -1314,8 +1314,8 @@ namespace MrE2ModuleSdk.Device
         public float ReadInputSignalArbitraryVectorSampleRate(EAxis axis)
         {
             return (axis == EAxis.X
-                              ? GetSingleRegisterValueInt(EmrE2Registers.InputStageVectorPatternSampleRateX)
-                              : GetSingleRegisterValueInt(EmrE2Registers.InputStageVectorPatternSampleRateY));
+                              ? GetSingleRegisterValueFloat(EmrE2Registers.InputStageVectorPatternSampleRateX)
+                              : GetSingleRegisterValueFloat(EmrE2Registers.InputStageVectorPatternSampleRateY));
         }
 
         /// <summary>
@@ -1395,7 +1395,7 @@ namespace MrE2ModuleSdk.Device
         /// </summary>
         public void SaveMemoryPersistence()
         {
-            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.VpuPersistenceSave, (Int32)0));
+            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.VpuPersistenceSave, (Int32)5));
         }
 
         /// <summary>
@@ -3262,7 +3262,7 @@ namespace MrE2ModuleSdk.Device
                 OptoProductModuleApiConstants.ReverseArray(valueToSet);
                 Array.Copy(valueToSet, 0, valuesBytes, pointsIndex * 4, 4);
             }
-            SetVpmBytes(GetStartIndex(numberOfPoints, channel) + requiredStartIndex + GetMessageOffset(messageIndex), valuesBytes);
+            SetVpmBytes(GetStartIndex(numberOfPoints, channel) + (requiredStartIndex * 4) + GetMessageOffset(messageIndex), valuesBytes);
         }
 
         bool IMrE2ForMr15Dash30Transporter.ChangeModeToPro()

@@ -7,8 +7,8 @@ namespace MrE2ModuleSdk.Dto
     {
         OpticalFeedbackDesired = 0x00,
 
-        OpticalFeedbackCurrent = 0x00,
+        OpticalFeedbackCurrent = 0x01,
 
-        OpticalFeedbackError = 0x00,
+        OpticalFeedbackError = 0x02,
     }
 }

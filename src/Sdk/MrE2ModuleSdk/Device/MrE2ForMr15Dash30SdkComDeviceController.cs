@@ -284,7 +284,7 @@ namespace MrE2ModuleSdk.Device
             return _controller.ReadInputSignalSignalGeneratorFrequency(axis);
         }
 
-        float IOffsetAndScale.ReadOffset(EAxis axis)
+        float ISignalGenerator.ReadOffset(EAxis axis)
         {
             return _controller.ReadInputSignalSignalGeneratorOffset(axis);
         }
@@ -324,7 +324,7 @@ namespace MrE2ModuleSdk.Device
             _controller.WriteInputSignalSignalGeneratorFrequency(axis, value);
         }
 
-        void IOffsetAndScale.WriteOffset(EAxis axis, float offset)
+        void ISignalGenerator.WriteOffset(EAxis axis, float offset)
         {
             _controller.WriteInputSignalSignalGeneratorOffset(axis, offset);
         }
@@ -334,12 +334,12 @@ namespace MrE2ModuleSdk.Device
             _controller.WriteInputSignalSignalGeneratorPhaseDelay(axis, phaseDelay);
         }
 
-        int IArbitraryVector.ReadCycles(EAxis axis)
+        int ISignalGenerator.ReadCycles(EAxis axis)
         {
             return _controller.ReadInputSignalSignalGeneratorCycles(axis);
         }
 
-        void IArbitraryVector.WriteCycles(EAxis axis, int cycles)
+        void ISignalGenerator.WriteCycles(EAxis axis, int cycles)
         {
             _controller.WriteInputSignalSignalGeneratorCycles(axis, cycles);
         }
@@ -354,12 +354,12 @@ namespace MrE2ModuleSdk.Device
             _controller.WriteInputSignalSignalGeneratorDutyCycles(axis, dutyCycles);
         }
 
-        bool IArbitraryVector.ReadExternalTrigger(EAxis axis)
+        bool ISignalGenerator.ReadExternalTrigger(EAxis axis)
         {
             return _controller.ReadInputSignalSignalGeneratorExternalTrigger(axis);
         }
 
-        void IArbitraryVector.WriteExternalTrigger(EAxis axis, bool trigger)
+        void ISignalGenerator.WriteExternalTrigger(EAxis axis, bool trigger)
         {
             _controller.WriteInputSignalSignalGeneratorExternalTrigger(axis, trigger);
         }
@@ -442,7 +442,7 @@ namespace MrE2ModuleSdk.Device
 
         public float ReadSampleRate(EAxis axis)
         {
-            return _controller.ReadControlModeAnglePidCutOffFrequency(axis);
+            return _controller.ReadInputSignalArbitraryVectorSampleRate(axis);
         }
 
         public void WriteSampleRate(EAxis axis, float value)
@@ -482,7 +482,7 @@ namespace MrE2ModuleSdk.Device
 
         bool ISignalGenerator.IsRunning(EAxis axis)
         {
-            return _controller.ReadInputSignalArbitraryVectorRunning(axis);
+            return _controller.ReadInputSignalSignalGeneratorRunning(axis);
         }
 
         void IArbitraryVector.WriteUnitType(EAxis axis, EUnitType unit)

@@ -252,7 +252,7 @@ namespace MrE2ModuleSdk.Device.Registers
         /// <summary>
         /// The logger sampling rate.
         /// </summary>
-        [Description("int")]
+        [Description("float")]
         LoggerSamplingRate = 0x2411,
 
         /// <summary>
@@ -778,7 +778,7 @@ namespace MrE2ModuleSdk.Device.Registers
         /// <summary>
         /// The signal generator external trigger of the Y axis
         /// </summary>
-        [Description("float")]
+        [Description("int")]
         InputStageSignalGeneratorExternalTriggerY = 0x6109,
 
         #endregion Input Stage Signal Generator
