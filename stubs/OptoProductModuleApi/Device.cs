@@ -18,22 +18,16 @@ namespace OptoProductModuleApi.Device
     }
 
     /// <summary>
-    /// A serial (COM) port, named by its number.
+    /// A serial (COM) port, named by its number (name and description are for display only).
     /// </summary>
     public class ComPort : IDevicePort
     {
         public ComPort(int port, string name, string description)
         {
             Port = port;
-            Name = name;
-            Description = description;
         }
 
         public int Port { get; }
-
-        public string Name { get; }
-
-        public string Description { get; }
     }
 
     /// <summary>
