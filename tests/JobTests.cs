@@ -74,10 +74,15 @@ namespace MrE2ModuleSdk.Tests
             var device = Board.Connect(4);
             Assert.Empty(device.Status.GetDeviceStatus());
 
-            device.TemperatureManager.WriteDeviceTemperatureThreshold(device.TemperatureManager.ReadDeviceTemperature() - 1);
+            var tooLow = device.TemperatureManager.ReadDeviceTemperature() - 1;
+            device.TemperatureManager.WriteDeviceTemperatureThreshold(tooLow);
             var states = device.Status.GetDeviceStatus();
             Assert.Equal(new[] { typeof(MirrorIsOverheated), typeof(MirrorWasOverheated) }, states.Select(s => s.GetType()));
 
+            device.TemperatureManager.WriteDeviceTemperatureThreshold(90);
+            Assert.IsType<MirrorWasOverheated>(Assert.Single(device.Status.GetDeviceStatus()));
+
+            device.TemperatureManager.WriteDeviceTemperatureThreshold(tooLow);
             device.Status.ResetErrorFlags();
             Assert.IsType<MirrorIsOverheated>(Assert.Single(device.Status.GetDeviceStatus()));
 

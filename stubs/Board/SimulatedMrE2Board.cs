@@ -37,9 +37,11 @@ namespace SimulatedBoard
         private const float BoardEepromUnlockValue = 0.778396f;
         private const float MirrorEepromUnlockValue = 0.434995f;
 
-        // Status bits: proxy (electronics) and mirror overheated.
-        private const int ProxyOverheatedBit = 2;
-        private const int MirrorOverheatedBit = 4;
+        // Error flag bits: proxy (electronics) and mirror overheated now, and since the last reset.
+        private const int ProxyIsOverheatedBit = 2;
+        private const int MirrorIsOverheatedBit = 4;
+        private const int ProxyWasOverheatedBit = 0x200;
+        private const int MirrorWasOverheatedBit = 0x400;
 
         private const int EepromSize = 256;
         private const int LogSamples = 1250;
@@ -53,8 +55,7 @@ namespace SimulatedBoard
         private readonly Dictionary<int, byte[]> _memories = new Dictionary<int, byte[]>();
         private readonly Dictionary<int, Dictionary<int, byte[]>> _snapshots = new Dictionary<int, Dictionary<int, byte[]>>();
         private bool _isProMode;
-        private int _activeErrors;
-        private int _latchedErrors;
+        private int _errorFlags;
 
         private SimulatedMrE2Board(int port)
         {
@@ -163,7 +164,7 @@ namespace SimulatedBoard
                 case ECommandId.EcidSystemRegister:
                     return Enumerable.Range(0, payload.Length / 2).SelectMany(i => FromInt(GetSystemRegister(ToShort(payload, 2 * i)))).ToArray();
                 case ECommandId.EcidResetErrorFlags:
-                    _latchedErrors = 0;
+                    _errorFlags &= ~(ProxyWasOverheatedBit | MirrorWasOverheatedBit);
                     return new byte[0];
                 case ECommandId.EcidBoardEepromRead:
                     return ReadEeprom(_boardEeprom, payload);
@@ -256,32 +257,30 @@ namespace SimulatedBoard
 
         private void UpdateErrorFlags()
         {
-            var active = 0;
-            if (ToInt(GetRegister(ProxyTemperature), 0) > ToInt(GetRegister(ProxyTemperatureThreshold), 0))
-            {
-                active |= ProxyOverheatedBit;
-            }
+            UpdateOverheat(ToInt(GetRegister(ProxyTemperature), 0) > ToInt(GetRegister(ProxyTemperatureThreshold), 0), ProxyIsOverheatedBit, ProxyWasOverheatedBit);
+            UpdateOverheat(ToInt(GetRegister(DeviceTemperature), 0) > ToInt(GetRegister(DeviceTemperatureThreshold), 0), MirrorIsOverheatedBit, MirrorWasOverheatedBit);
+        }
 
-            if (ToInt(GetRegister(DeviceTemperature), 0) > ToInt(GetRegister(DeviceTemperatureThreshold), 0))
+        /// <summary>
+        /// Holds the Is bit while too hot, and sets the Was bit when the Is bit comes.
+        /// </summary>
+        private void UpdateOverheat(bool isOverheated, int isBit, int wasBit)
+        {
+            if (isOverheated && (_errorFlags & isBit) == 0)
             {
-                active |= MirrorOverheatedBit;
+                _errorFlags |= isBit | wasBit;
             }
-
-            _latchedErrors |= active & ~_activeErrors;
-            _activeErrors = active;
+            else if (!isOverheated)
+            {
+                _errorFlags &= ~isBit;
+            }
         }
 
         private int GetSystemRegister(int registerId)
         {
-            switch ((SystemIdRegisters)registerId)
-            {
-                case SystemIdRegisters.R2SystemsIdErrorFlags:
-                    return _activeErrors;
-                case SystemIdRegisters.R2SystemsIdLatchedErrorFlags:
-                    return _latchedErrors;
-                default:
-                    return _systemRegisters.TryGetValue(registerId, out var value) ? value : 0;
-            }
+            return registerId == (int)SystemIdRegisters.R2SystemsIdErrorFlags
+                ? _errorFlags
+                : _systemRegisters.TryGetValue(registerId, out var value) ? value : 0;
         }
 
         private void SetSystemBytes(SystemIdRegisters firstRegister, byte[] bytes)

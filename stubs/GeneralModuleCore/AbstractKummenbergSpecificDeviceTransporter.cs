@@ -30,7 +30,7 @@ namespace GeneralModuleCore.Device.Kummenberg
         private IDevicePort _port;
 
         /// <summary>
-        /// The device specific error states, each Was state right after its Is twin, whose bit it shares.
+        /// The device specific error states, each with its own bit in the error flags.
         /// </summary>
         public abstract IEnumerable<IDeviceErrorState> SpecificDeviceErrorList { get; }
 
@@ -94,28 +94,14 @@ namespace GeneralModuleCore.Device.Kummenberg
             return GetSystemRegisterValue((int)SystemIdRegisters.R2SystemsIdFirmwareId);
         }
 
+        /// <summary>
+        /// Reads the error flags and gives each state of <see cref="SpecificDeviceErrorList"/> whose own code bit is set.
+        /// </summary>
+        /// <returns>The states in the list's order; none if the read failed.</returns>
         protected IDeviceErrorState[] GetDeviceErrorStates()
         {
-            var active = GetSystemRegisterValue((int)SystemIdRegisters.R2SystemsIdErrorFlags);
-            var latched = GetSystemRegisterValue((int)SystemIdRegisters.R2SystemsIdLatchedErrorFlags);
-            var states = new List<IDeviceErrorState>();
-            if (active == -1 || latched == -1)
-            {
-                return states.ToArray();
-            }
-
-            var code = 0;
-            foreach (var state in SpecificDeviceErrorList)
-            {
-                var isActive = state.ErrorType == EDeviceErrorType.ErrorIsActive;
-                code = isActive ? state.Code : code;
-                if ((code & (isActive ? active : latched)) != 0)
-                {
-                    states.Add(state);
-                }
-            }
-
-            return states.ToArray();
+            var flags = GetSystemRegisterValue((int)SystemIdRegisters.R2SystemsIdErrorFlags);
+            return flags == -1 ? new IDeviceErrorState[0] : SpecificDeviceErrorList.Where(state => (state.Code & flags) != 0).ToArray();
         }
 
         protected void ResetErrorFlags()

@@ -59,13 +59,8 @@ namespace GeneralModuleCore.Device.Kummenberg
         R2SystemsIdGitSha = 0x20,
 
         /// <summary>
-        /// Error bits active now.
+        /// Error flags: a bit for each error state, as its code gives.
         /// </summary>
-        R2SystemsIdErrorFlags = 0x30,
-
-        /// <summary>
-        /// Error bits that became active since the last reset.
-        /// </summary>
-        R2SystemsIdLatchedErrorFlags = 0x31
+        R2SystemsIdErrorFlags = 0x30
     }
 }
