@@ -27,6 +27,7 @@ namespace SimulatedBoard
         private const int LoggerRun = 0x2410;
         private const int LoggerMinimumSamplingRate = 0x2412;
         private const int LoggerMaximumSamplingRate = 0x2413;
+        private const int RegisterLog0 = 0x2414;
         private const int SnapshotCapacity = 0x2700;
         private const int VectorPatternMinimumSamplingRateX = 0x6805;
         private const int VectorPatternMaximumSamplingRateX = 0x6806;
@@ -103,6 +104,19 @@ namespace SimulatedBoard
             lock (_registers)
             {
                 return ToInt(GetRegister(registerId), 0);
+            }
+        }
+
+        /// <summary>
+        /// Sets a register as a test drives the board's inputs, such as the level at its analog input.
+        /// </summary>
+        /// <param name="registerId">The register number.</param>
+        /// <param name="value">The register's value as an integer.</param>
+        public void WriteRegister(int registerId, int value)
+        {
+            lock (_registers)
+            {
+                SetInt(registerId, value);
             }
         }
 
@@ -243,7 +257,7 @@ namespace SimulatedBoard
         }
 
         /// <summary>
-        /// Fills each logger channel with samples of the register named in its LoggedRegisterAddress.
+        /// Fills each logger channel's log memory (RegisterLog) with samples of the register named in its LoggedRegisterAddress.
         /// </summary>
         private void FillLogs()
         {
@@ -251,7 +265,7 @@ namespace SimulatedBoard
             {
                 var loggedRegister = ToInt(GetRegister(LoggedRegisterAddress0 + channel), 0) & 0xFFFF;
                 var sample = GetRegister(loggedRegister);
-                _memories[LoggedRegisterAddress0 + channel] = Enumerable.Repeat(sample, LogSamples).SelectMany(s => s).ToArray();
+                _memories[RegisterLog0 + channel] = Enumerable.Repeat(sample, LogSamples).SelectMany(s => s).ToArray();
             }
         }
 

@@ -9,7 +9,7 @@ namespace MrE2ModuleSdk.Dto
             return registerNumber == 0;
         }
 
-        public EmrE2Registers RegisterLog => EmrE2Registers.LoggedRegisterAddress0;
+        public EmrE2Registers RegisterLog => EmrE2Registers.RegisterLog0;
 
         public EmrE2Registers LoggerRegisterAddress => EmrE2Registers.LoggedRegisterAddress0;
     }
@@ -21,7 +21,7 @@ namespace MrE2ModuleSdk.Dto
             return registerNumber == 1;
         }
 
-        public EmrE2Registers RegisterLog => EmrE2Registers.LoggedRegisterAddress1;
+        public EmrE2Registers RegisterLog => EmrE2Registers.RegisterLog1;
 
         public EmrE2Registers LoggerRegisterAddress => EmrE2Registers.LoggedRegisterAddress1;
     }
@@ -33,7 +33,7 @@ namespace MrE2ModuleSdk.Dto
             return registerNumber == 2;
         }
 
-        public EmrE2Registers RegisterLog => EmrE2Registers.LoggedRegisterAddress2;
+        public EmrE2Registers RegisterLog => EmrE2Registers.RegisterLog2;
 
         public EmrE2Registers LoggerRegisterAddress => EmrE2Registers.LoggedRegisterAddress2;
     }
@@ -45,7 +45,7 @@ namespace MrE2ModuleSdk.Dto
             return registerNumber == 3;
         }
 
-        public EmrE2Registers RegisterLog => EmrE2Registers.LoggedRegisterAddress3;
+        public EmrE2Registers RegisterLog => EmrE2Registers.RegisterLog3;
 
         public EmrE2Registers LoggerRegisterAddress => EmrE2Registers.LoggedRegisterAddress3;
     }
@@ -57,7 +57,7 @@ namespace MrE2ModuleSdk.Dto
             return registerNumber == 4;
         }
 
-        public EmrE2Registers RegisterLog => EmrE2Registers.LoggedRegisterAddress4;
+        public EmrE2Registers RegisterLog => EmrE2Registers.RegisterLog4;
 
         public EmrE2Registers LoggerRegisterAddress => EmrE2Registers.LoggedRegisterAddress4;
     }
@@ -69,7 +69,7 @@ namespace MrE2ModuleSdk.Dto
             return registerNumber == 5;
         }
 
-        public EmrE2Registers RegisterLog => EmrE2Registers.LoggedRegisterAddress5;
+        public EmrE2Registers RegisterLog => EmrE2Registers.RegisterLog5;
 
         public EmrE2Registers LoggerRegisterAddress => EmrE2Registers.LoggedRegisterAddress5;
     }

@@ -271,37 +271,37 @@ namespace MrE2ModuleSdk.Device.Registers
         /// Log value 0.
         /// </summary>
         [Description("int")]
-        RegisterLog0 = 0x2400,
+        RegisterLog0 = 0x2414,
 
         /// <summary>
         /// Log value 1.
         /// </summary>
         [Description("int")]
-        RegisterLog1 = 0x2401,
+        RegisterLog1 = 0x2415,
 
         /// <summary>
         /// Log value 2.
         /// </summary>
         [Description("int")]
-        RegisterLog2 = 0x2402,
+        RegisterLog2 = 0x2416,
 
         /// <summary>
         /// Log value 3.
         /// </summary>
         [Description("int")]
-        RegisterLog3 = 0x2403,
+        RegisterLog3 = 0x2417,
 
         /// <summary>
         /// Log value 4.
         /// </summary>
         [Description("int")]
-        RegisterLog4 = 0x2404,
+        RegisterLog4 = 0x2418,
 
         /// <summary>
         /// Log value 5.
         /// </summary>
         [Description("int")]
-        RegisterLog5 = 0x2405,
+        RegisterLog5 = 0x2419,
 
         #endregion Module Logger
 
