@@ -188,6 +188,8 @@ namespace MrE2ModuleSdk.Tests
 
             Assert.Equal(0, analogInput.ReadAdcRawValue(EAxis.X));
             Assert.Equal(0, analogInput.ReadAdcRawValue(EAxis.Y));
+            SimulatedBoard.SimulatedMrE2Board.OnPort(10).WriteRegister((int)EmrE2Registers.InputStageAnalogInputAdcRawValueX, -1200);
+            Assert.Equal(-1200, analogInput.ReadAdcRawValue(EAxis.X));
             Assert.Equal(EUnitType.Current, analogInput.ReadActiveInputType(EAxis.Y));
         }
 

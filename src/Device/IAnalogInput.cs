@@ -10,7 +10,7 @@ namespace MrE2ModuleSdk.Device
 		/// </summary>
 		/// <param name="axis"></param>
 		/// <returns></returns>
-		ushort ReadAdcRawValue(EAxis axis);
+		short ReadAdcRawValue(EAxis axis);
 
 		/// <summary>
 		/// Selected input signal type of for; 

@@ -1311,7 +1311,7 @@ namespace MrE2ModuleSdk.Device
             throw new NotImplementedException();
         }
 
-        public ushort ReadInputSignalAnalogInputAdcRawValue(EAxis axis)
+        public short ReadInputSignalAnalogInputAdcRawValue(EAxis axis)
         {
             throw new NotImplementedException();
         }

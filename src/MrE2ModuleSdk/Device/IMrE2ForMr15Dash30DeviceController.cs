@@ -235,7 +235,7 @@ namespace MrE2ModuleSdk.Device
         EUnitType ReadInputSignalActiveStaticInputType(EAxis axis);
 
 
-        ushort ReadInputSignalAnalogInputAdcRawValue(EAxis axis);
+        short ReadInputSignalAnalogInputAdcRawValue(EAxis axis);
 
         EUnitType ReadInputSignalAnalogInputActiveInputType(EAxis axis);
 

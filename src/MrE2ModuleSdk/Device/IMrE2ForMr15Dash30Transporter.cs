@@ -150,7 +150,7 @@ namespace MrE2ModuleSdk.Device
         float ReadInputSignalOpticalFeedback(EAxis axis);
         void WriteInputSignalOpticalFeedback(EAxis axis, float value);
         EUnitType ReadInputSignalActiveStaticInputType(EAxis axis);
-        ushort ReadInputSignalAnalogInputAdcRawValue(EAxis axis);
+        short ReadInputSignalAnalogInputAdcRawValue(EAxis axis);
         EUnitType ReadInputSignalAnalogInputActiveInputType(EAxis axis);
         EUnitType ReadInputSignalSignalGeneratorUnit(EAxis axis);
         void WriteInputSignalSignalGeneratorUnit(EAxis axis, EUnitType unit);

@@ -473,10 +473,10 @@ namespace MrE2ModuleSdk.Device
         /// </summary>
         /// <param name="axis">The axis.</param>
         /// <returns>Raw ADC value from input representing analog input (LSB).</returns>
-        public ushort ReadInputSignalAnalogInputAdcRawValue(EAxis axis)
+        public short ReadInputSignalAnalogInputAdcRawValue(EAxis axis)
         {
             return
-                (ushort)
+                (short)
                 GetSingleRegisterValueInt(axis == EAxis.X
                                               ? EmrE2Registers.InputStageAnalogInputAdcRawValueX
                                               : EmrE2Registers.InputStageAnalogInputAdcRawValueY);

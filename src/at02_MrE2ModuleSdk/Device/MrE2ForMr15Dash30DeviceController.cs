@@ -1067,7 +1067,7 @@ namespace MrE2ModuleSdk.Device
             return this._transporter.ReadInputSignalActiveStaticInputType(axis);
         }
 
-        public ushort ReadInputSignalAnalogInputAdcRawValue(EAxis axis)
+        public short ReadInputSignalAnalogInputAdcRawValue(EAxis axis)
         {
             return this._transporter.ReadInputSignalAnalogInputAdcRawValue(axis);
         }

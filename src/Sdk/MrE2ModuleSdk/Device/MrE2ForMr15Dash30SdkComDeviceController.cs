@@ -249,7 +249,7 @@ namespace MrE2ModuleSdk.Device
             _controller.WriteArbitraryVectorValues(axis, values, startIndex);
         }
 
-        public ushort ReadAdcRawValue(EAxis axis)
+        public short ReadAdcRawValue(EAxis axis)
         {
             return _controller.ReadInputSignalAnalogInputAdcRawValue(axis);
         }
