@@ -1,4 +1,4 @@
-namespace MrE2ModuleSdk.Service.Contract
+namespace MrE2ModuleSdk.Services.Contract
 {
     /// <summary>
     /// Converts angles between radians and degrees.

@@ -1,4 +1,4 @@
-using MrE2ModuleSdk.Service.Contract;
+using MrE2ModuleSdk.Services.Contract;
 
 namespace MrE2ModuleSdk.Services
 {

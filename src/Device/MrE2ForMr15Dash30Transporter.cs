@@ -11,7 +11,7 @@ using OptoProductModuleApi;
 using MrE2ModuleSdk.Device.Errors;
 using MrE2ModuleSdk.Device.Registers;
 using MrE2ModuleSdk.Dto;
-using MrE2ModuleSdk.Service.Contract;
+using MrE2ModuleSdk.Services.Contract;
 using MrE2ModuleSdk.Services;
 
 namespace MrE2ModuleSdk.Device
