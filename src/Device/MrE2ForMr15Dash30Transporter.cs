@@ -13,6 +13,7 @@ using MrE2ModuleSdk.Device.Registers;
 using MrE2ModuleSdk.Dto;
 using MrE2ModuleSdk.Services.Contract;
 using MrE2ModuleSdk.Services;
+using MrE2ModuleSdk.Utils;
 
 namespace MrE2ModuleSdk.Device
 {
@@ -307,11 +308,7 @@ namespace MrE2ModuleSdk.Device
         /// <param name="enabled">Enable or disable.</param>
         public void MiscellaneousFeaturesSwitchProxyFpgaClock(bool enabled)
         {
-            int switchClockValue = enabled
-                                     ? (int)EmrE2Registers.EnableProxyFpgaClock
-                                     : (int)EmrE2Registers.DisableProxyFpgaClock;
-
-            GetSingleRegisterValueInt((EmrE2Registers)switchClockValue);
+            GetSingleRegisterValueInt(enabled ? EmrE2Registers.EnableProxyFpgaClock : EmrE2Registers.DisableProxyFpgaClock);
         }
 
         /// <summary>
@@ -320,11 +317,7 @@ namespace MrE2ModuleSdk.Device
         /// <param name="enabled">Enable or disable.</param>
         public void MiscellaneousFeaturesSwitchCpuBoardStatusLed(bool enabled)
         {
-            int switchClockValue = enabled
-                                     ? (int)EmrE2Registers.EnableCpuBoardStatusLed
-                                     : (int)EmrE2Registers.DisableCpuBoardStatusLed;
-
-            GetSingleRegisterValueInt((EmrE2Registers)switchClockValue);
+            GetSingleRegisterValueInt(enabled ? EmrE2Registers.EnableCpuBoardStatusLed : EmrE2Registers.DisableCpuBoardStatusLed);
         }
 
         /// <summary>
@@ -366,11 +359,7 @@ namespace MrE2ModuleSdk.Device
         /// <param name="enabled">Enable or disable.</param>
         public void MiscellaneousFeaturesSwitchProxyBoardStatusLed(bool enabled)
         {
-            int switchClockValue = enabled
-                                     ? (int)EmrE2Registers.EnableProxyBoardStatusLed
-                                     : (int)EmrE2Registers.DisableProxyBoardStatusLed;
-
-            GetSingleRegisterValueInt((EmrE2Registers)switchClockValue);
+            GetSingleRegisterValueInt(enabled ? EmrE2Registers.EnableProxyBoardStatusLed : EmrE2Registers.DisableProxyBoardStatusLed);
         }
 
         /// <summary>
@@ -426,8 +415,8 @@ namespace MrE2ModuleSdk.Device
         {
             SetRegisterValueMrE2(
                 axis == EAxis.X
-                    ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageStaticInputCurrentX, Convert.ToSingle(value))
-                    : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageStaticInputCurrentY, Convert.ToSingle(value)));
+                    ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageStaticInputCurrentX, value)
+                    : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageStaticInputCurrentY, value));
         }
 
         /// <summary>
@@ -439,8 +428,8 @@ namespace MrE2ModuleSdk.Device
         {
             SetRegisterValueMrE2(
                 axis == EAxis.X
-                    ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageStaticInputAngleX, Convert.ToSingle(value))
-                    : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageStaticInputAngleY, Convert.ToSingle(value)));
+                    ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageStaticInputAngleX, value)
+                    : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageStaticInputAngleY, value));
         }
 
         /// <summary>
@@ -452,8 +441,8 @@ namespace MrE2ModuleSdk.Device
         {
             SetRegisterValueMrE2(
                 axis == EAxis.X
-                    ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageStaticInputOfX, Convert.ToSingle(value))
-                    : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageStaticInputOfY, Convert.ToSingle(value)));
+                    ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageStaticInputOfX, value)
+                    : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageStaticInputOfY, value));
         }
 
         /// <summary>
@@ -646,8 +635,8 @@ namespace MrE2ModuleSdk.Device
         public void WriteInputSignalSignalGeneratorAmplitude(EAxis axis, float value)
         {
             SetRegisterValueMrE2(axis == EAxis.X
-                ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageSignalGeneratorAmplitudeX, Convert.ToSingle(value))
-                : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageSignalGeneratorAmplitudeY, Convert.ToSingle(value)));
+                ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageSignalGeneratorAmplitudeX, value)
+                : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageSignalGeneratorAmplitudeY, value));
         }
 
         /// <summary>
@@ -658,8 +647,8 @@ namespace MrE2ModuleSdk.Device
         public void WriteInputSignalSignalGeneratorFrequency(EAxis axis, float value)
         {
             SetRegisterValueMrE2(axis == EAxis.X
-                ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageSignalGeneratorFrequencyX, Convert.ToSingle(value))
-                : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageSignalGeneratorFrequencyY, Convert.ToSingle(value)));
+                ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageSignalGeneratorFrequencyX, value)
+                : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageSignalGeneratorFrequencyY, value));
         }
 
         /// <summary>
@@ -670,8 +659,8 @@ namespace MrE2ModuleSdk.Device
         public void WriteInputSignalSignalGeneratorOffset(EAxis axis, float offset)
         {
             SetRegisterValueMrE2(axis == EAxis.X
-                ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageSignalGeneratorOffsetX, Convert.ToSingle(offset))
-                : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageSignalGeneratorOffsetY, Convert.ToSingle(offset)));
+                ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageSignalGeneratorOffsetX, offset)
+                : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageSignalGeneratorOffsetY, offset));
         }
 
         /// <summary>
@@ -684,9 +673,9 @@ namespace MrE2ModuleSdk.Device
             phaseDelay = _convertManager.ConvertDegreesToRadians(phaseDelay);
             SetRegisterValueMrE2(axis == EAxis.X
                 ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageSignalGeneratorPhaseDelayX,
-                    Convert.ToSingle(phaseDelay))
+                    phaseDelay)
                 : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageSignalGeneratorPhaseDelayY,
-                    Convert.ToSingle(phaseDelay)));
+                    phaseDelay));
         }
 
         /// <summary>
@@ -812,7 +801,7 @@ namespace MrE2ModuleSdk.Device
             }
 
             return Enum.IsDefined(typeof(EmrE2SystemsRegisters), inputStageSystem)
-                ? (EmrE2InputStageSystems)(int)MrE2EnumExtender.GetInputStageApplicationSystemId((EmrE2SystemsRegisters)inputStageSystem, axis)
+                ? MrE2EnumExtender.GetInputStageApplicationSystemId((EmrE2SystemsRegisters)inputStageSystem, axis)
                 : EmrE2InputStageSystems.Unknown;
         }
 
@@ -824,8 +813,8 @@ namespace MrE2ModuleSdk.Device
         public void WriteInputConditioningOffsetAndScaleScale(EAxis axis, float value)
         {
             SetRegisterValueMrE2(axis == EAxis.X
-                ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputConditioningOffsetAndScaleGainX, Convert.ToSingle(value))
-                : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputConditioningOffsetAndScaleGainY, Convert.ToSingle(value)));
+                ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputConditioningOffsetAndScaleGainX, value)
+                : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputConditioningOffsetAndScaleGainY, value));
         }
 
         /// <summary>
@@ -858,8 +847,8 @@ namespace MrE2ModuleSdk.Device
         public void WriteInputConditioningOffsetAndScaleOffset(EAxis axis, float value)
         {
             SetRegisterValueMrE2(axis == EAxis.X
-                ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputConditioningOffsetAndScaleOffsetX, Convert.ToSingle(value))
-                : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputConditioningOffsetAndScaleOffsetY, Convert.ToSingle(value)));
+                ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputConditioningOffsetAndScaleOffsetX, value)
+                : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputConditioningOffsetAndScaleOffsetY, value));
         }
 
         /// <summary>
@@ -979,7 +968,7 @@ namespace MrE2ModuleSdk.Device
                 Convert.ToSingle(values[0].Value),
                 Convert.ToSingle(values[1].Value),
                 Convert.ToSingle(values[2].Value),
-                Convert.ToSingle(_convertManager.ConvertRadiansToDegrees((float)values[3].Value)),
+                _convertManager.ConvertRadiansToDegrees((float)values[3].Value),
                 Convert.ToInt32(values[4].Value),
                 Convert.ToInt32(values[5].Value) == 1);
         }
@@ -1065,9 +1054,7 @@ namespace MrE2ModuleSdk.Device
         {
             var index = startIndex + (messageIndex * 4);
 
-            var valuesAsBytes = GetLoggerBytes(index, currentNumberOfPoints * 4, loggerRegisterNumber);
-
-            return valuesAsBytes;
+            return GetLoggerBytes(index, currentNumberOfPoints * 4, loggerRegisterNumber);
         }
 
         /// <summary>
@@ -1081,9 +1068,7 @@ namespace MrE2ModuleSdk.Device
         {
             var index = startIndex + (messageIndex * 4);
 
-            var valuesAsBytes = GetVpmBytes(index, currentNumberOfPoints * 4);
-
-            return valuesAsBytes;
+            return GetVpmBytes(index, currentNumberOfPoints * 4);
         }
 
         /// <summary>
@@ -1240,8 +1225,8 @@ namespace MrE2ModuleSdk.Device
         private void SetArbitraryVectorStartIndex(EAxis axis, int startIndex, int numberOfPoints)
         {
             SetRegisterValueMrE2(axis == EAxis.X
-                ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageVectorPatternStartIndexX, (Int32)startIndex)
-                : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageVectorPatternStartIndexY, (Int32)(startIndex + numberOfPoints)));
+                ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageVectorPatternStartIndexX, startIndex)
+                : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageVectorPatternStartIndexY, startIndex + numberOfPoints));
         }
 
 
@@ -1254,8 +1239,8 @@ namespace MrE2ModuleSdk.Device
         private void SetArbitraryVectorEndIndex(EAxis axis, int startIndex, int numberOfPoints)
         {
             SetRegisterValueMrE2(axis == EAxis.X
-               ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageVectorPatternEndIndexX, (Int32)(startIndex + numberOfPoints))
-               : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageVectorPatternEndIndexY, (Int32)(startIndex + (2 * numberOfPoints))));
+               ? new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageVectorPatternEndIndexX, startIndex + numberOfPoints)
+               : new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.InputStageVectorPatternEndIndexY, startIndex + (2 * numberOfPoints)));
         }
 
         /// <summary>
@@ -1395,7 +1380,7 @@ namespace MrE2ModuleSdk.Device
         /// </summary>
         public void SaveMemoryPersistence()
         {
-            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.VpuPersistenceSave, (Int32)5));
+            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.VpuPersistenceSave, 5));
         }
 
         /// <summary>
@@ -1586,7 +1571,7 @@ namespace MrE2ModuleSdk.Device
         /// </summary>
         public void StartLogger()
         {
-            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.LoggerRun, (Int32)1));
+            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.LoggerRun, 1));
         }
 
         /// <summary>
@@ -1594,7 +1579,7 @@ namespace MrE2ModuleSdk.Device
         /// </summary>
         public void StopLogger()
         {
-            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.LoggerRun, (Int32)0));
+            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.LoggerRun, 0));
         }
 
         /// <summary>
@@ -1842,7 +1827,7 @@ namespace MrE2ModuleSdk.Device
         /// <returns>Flags value.</returns>
         public int ReadVectorAdapterErrorFlag()
         {
-            return Convert.ToInt32(GetSingleRegisterValueInt(EmrE2Registers.VectorAdapterErrorFlag));
+            return GetSingleRegisterValueInt(EmrE2Registers.VectorAdapterErrorFlag);
         }
 
         /// <summary>
@@ -2844,7 +2829,7 @@ namespace MrE2ModuleSdk.Device
         /// </summary>
         public void UnlockMirrorEepromWriting()
         {
-            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.MirrorEepromLock, (Single)0.434995f));
+            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.MirrorEepromLock, MrE2ModuleSdkConstants.MirrorEepromUnlockValue));
         }
 
         /// <summary>
@@ -2852,7 +2837,7 @@ namespace MrE2ModuleSdk.Device
         /// </summary>
         public void LockMirrorEepromWriting()
         {
-            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.MirrorEepromLock, (Int32)0));
+            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.MirrorEepromLock, 0));
         }
 
         /// <summary>
@@ -2860,7 +2845,7 @@ namespace MrE2ModuleSdk.Device
         /// </summary>
         public void LockBoardEepromWriting()
         {
-            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.BoardEepromLock, (Int32)0));
+            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.BoardEepromLock, 0));
         }
 
         /// <summary>
@@ -2868,7 +2853,7 @@ namespace MrE2ModuleSdk.Device
         /// </summary>
         public void UnlockBoardEepromWriting()
         {
-            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.BoardEepromLock, (Single)0.778396f));
+            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.BoardEepromLock, MrE2ModuleSdkConstants.BoardEepromUnlockValue));
         }
 
         /// <summary>
@@ -2886,7 +2871,7 @@ namespace MrE2ModuleSdk.Device
         /// <param name="snapshotNumber">The snapshot number.</param>
         public void WriteStartupSnapshotNumber(int snapshotNumber)
         {
-            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.DefaultSnapshot, (Int32)snapshotNumber));
+            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.DefaultSnapshot, snapshotNumber));
         }
 
         /// <summary>
@@ -3001,14 +2986,13 @@ namespace MrE2ModuleSdk.Device
         {
             EmrE2Registers register = axis == EAxis.X ? EmrE2Registers.ControlModeStageSystemX : EmrE2Registers.ControlModeStageSystemY;
 
-            var regsister = GetSingleRegisterValueInt(register);
-            switch ((EmrE2SystemsRegisters)regsister)
+            switch ((EmrE2SystemsRegisters)GetSingleRegisterValueInt(register))
             {
-                case EmrE2SystemsRegisters.SystemIdS3OpenLoopX: //180
+                case EmrE2SystemsRegisters.SystemIdS3OpenLoopX: //176
                     return EMrE2ControlModeSystems.OpenLoop;
                 case EmrE2SystemsRegisters.SystemIdS3OfCloseLoopX: //184
                     return EMrE2ControlModeSystems.ClosedLoopOf;
-                case EmrE2SystemsRegisters.SystemIdS3OpenLoopY: //181
+                case EmrE2SystemsRegisters.SystemIdS3OpenLoopY: //177
                     return EMrE2ControlModeSystems.OpenLoop;
                 case EmrE2SystemsRegisters.SystemIdS3OfCloseLoopY: //185
                     return EMrE2ControlModeSystems.ClosedLoopOf;
@@ -3034,13 +3018,13 @@ namespace MrE2ModuleSdk.Device
                     switch (mrE2ControlModeSystem)
                     {
                         case EMrE2ControlModeSystems.ClosedLoopOf: //184
-                            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.ControlModeStageSystemX, (Int32)184));
+                            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.ControlModeStageSystemX, (int)EmrE2SystemsRegisters.SystemIdS3OfCloseLoopX));
                             break;
                         case EMrE2ControlModeSystems.OpenLoop: //176
-                            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.ControlModeStageSystemX, (Int32)176));
+                            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.ControlModeStageSystemX, (int)EmrE2SystemsRegisters.SystemIdS3OpenLoopX));
                             break;
                         case EMrE2ControlModeSystems.ClosedLoopAngle: //192
-                            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.ControlModeStageSystemX, (Int32)192));
+                            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.ControlModeStageSystemX, (int)EmrE2SystemsRegisters.SystemIdS3AngleCloseLoopX));
                             break;
                     }
                     break;
@@ -3048,13 +3032,13 @@ namespace MrE2ModuleSdk.Device
                     switch (mrE2ControlModeSystem)
                     {
                         case EMrE2ControlModeSystems.ClosedLoopOf: //185
-                            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.ControlModeStageSystemY, (Int32)185));
+                            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.ControlModeStageSystemY, (int)EmrE2SystemsRegisters.SystemIdS3OfCloseLoopY));
                             break;
                         case EMrE2ControlModeSystems.OpenLoop: //177
-                            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.ControlModeStageSystemY, (Int32)177));
+                            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.ControlModeStageSystemY, (int)EmrE2SystemsRegisters.SystemIdS3OpenLoopY));
                             break;
                         case EMrE2ControlModeSystems.ClosedLoopAngle: //193
-                            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.ControlModeStageSystemY, (Int32)193));
+                            SetRegisterValueMrE2(new KeyValuePair<EmrE2Registers, ValueType>(EmrE2Registers.ControlModeStageSystemY, (int)EmrE2SystemsRegisters.SystemIdS3AngleCloseLoopY));
                             break;
                     }
                     break;
@@ -3229,9 +3213,7 @@ namespace MrE2ModuleSdk.Device
         private static int GetCurrentNumberOfPoints(int numberOfPoints, int messageIndex)
         {
             var remainingPoints = numberOfPoints - messageIndex;
-            var currentNumberOfPoints = remainingPoints < 10 ? remainingPoints : 10;
-
-            return currentNumberOfPoints;
+            return remainingPoints < 10 ? remainingPoints : 10;
         }
 
         /// <summary>
