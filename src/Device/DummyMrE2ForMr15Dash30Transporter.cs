@@ -45,11 +45,11 @@ namespace MrE2ModuleSdk.Device
         public bool Connect(IDevicePort port)
         {
             _registers.Clear();
-            InitializeDeviceRegistrars();
+            InitializeDeviceRegisters();
             return true;
         }
 
-        private void InitializeDeviceRegistrars()
+        private void InitializeDeviceRegisters()
         {
             _registers.Add(EmrE2ForMr15Dash30Registers.InputSignalAngleX, 0.0);
             _registers.Add(EmrE2ForMr15Dash30Registers.InputSignalAngleY, 0.0);
@@ -288,12 +288,6 @@ namespace MrE2ModuleSdk.Device
         SignalGeneratorValuesDto IMrE2ForMr15Dash30Transporter.ReadInputSignalSignalGenerator(EAxis axis)
         {
             return new SignalGeneratorValuesDto(0f, 0f, 0f, 0f, 0, true);
-        }
-
-        /// <inheritdoc />
-        IList<float> IMrE2ForMr15Dash30Transporter.ReadArbitraryVectorValues(EAxis axis)
-        {
-            return ReadArbitraryVectorValues(axis);
         }
 
         /// <inheritdoc />

@@ -8,7 +8,7 @@ using OptoProductModuleApi.Dtos;
 namespace MrE2ModuleSdk.Device
 {
     /// <summary>
-    /// The MrE2 for Mr!5 30+ device controller implementation.
+    /// The MR-E-2 for MR-15-30 device controller implementation.
     /// </summary>
     public class MrE2ForMr15Dash30DeviceController : IMrE2ForMr15Dash30DeviceController
     {
@@ -49,7 +49,7 @@ namespace MrE2ModuleSdk.Device
         public void AssignProducts()
         {
             var serialNumber = GetProductSerialNumber();
-            if (serialNumber != null && !serialNumber.Equals("\0\0\0\0\0\0\0\0"))
+            if (serialNumber != null && !serialNumber.Equals(MrE2ModuleSdkConstants.NoDeviceSerialNumber))
             {
                 this.ProductTypesList = new ProductProperties[]
                 {
@@ -1247,9 +1247,9 @@ namespace MrE2ModuleSdk.Device
             this._transporter.ChangeActiveControlModeStageSystem(mrE2ControlModeSystem, axis);
         }
 
-        public void WriteInputSignalSignalGenerator(SignalGeneratorValuesDto singleAxis, EAxis axis)
+        public void WriteInputSignalSignalGenerator(SignalGeneratorValuesDto axisValues, EAxis axis)
         {
-            this._transporter.WriteInputSignalSignalGenerator(singleAxis, axis);
+            this._transporter.WriteInputSignalSignalGenerator(axisValues, axis);
         }
 
         public SignalGeneratorValuesDto ReadInputSignalSignalGenerator(EAxis axis)
@@ -1307,9 +1307,9 @@ namespace MrE2ModuleSdk.Device
             return this._transporter.ReadInputSignalAnalogInputExternalTrigger(axis);
         }
 
-        public void WriteInputSignalArbitraryVectorUnit(EAxis axis, EUnitType selectedOption)
+        public void WriteInputSignalArbitraryVectorUnit(EAxis axis, EUnitType unit)
         {
-            this._transporter.WriteInputSignalArbitraryVectorUnit(axis, selectedOption);
+            this._transporter.WriteInputSignalArbitraryVectorUnit(axis, unit);
         }
 
         public EUnitType ReadInputSignalArbitraryVectorUnit(EAxis axis)

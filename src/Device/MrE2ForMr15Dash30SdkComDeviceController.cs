@@ -425,9 +425,9 @@ namespace MrE2ModuleSdk.Device
             _controller.ChangeActiveControlModeStageSystem(mrE2ControlModeSystem, axis);
         }
 
-        public void WriteSignalGeneratorValues(SignalGeneratorValuesDto singleAxis, EAxis axis)
+        public void WriteSignalGeneratorValues(SignalGeneratorValuesDto axisValues, EAxis axis)
         {
-            _controller.WriteInputSignalSignalGenerator(singleAxis, axis);
+            _controller.WriteInputSignalSignalGenerator(axisValues, axis);
         }
 
         public SignalGeneratorValuesDto ReadSignalGeneratorValues(EAxis axis)

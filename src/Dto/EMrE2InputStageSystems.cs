@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace MrE2ModuleSdk.Dto
 {
     /// <summary>
-    /// Enumeration listing all amounts of available MirrEg E2 systems for Input Stage.
+    /// Enumeration listing all amounts of available MR-E-2 systems for Input Stage.
     /// </summary>
     public enum EmrE2InputStageSystems
     {

@@ -47,9 +47,9 @@ namespace MrE2ModuleSdk.Dto
                     continue;
                 }
 
-                var idAxis = e.ToString();
+                var systemName = e.ToString();
 
-                if (!axis.ToString().Equals(idAxis.Substring(idAxis.Length - 1)))
+                if (!axis.ToString().Equals(systemName.Substring(systemName.Length - 1)))
                 {
                     continue;
                 }

@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace MrE2ModuleSdk.Device.Registers
 {
     /// <summary>
-    /// Enumeration listing all amounts of available MirrEg E2 registers.
+    /// Enumeration listing all amounts of available MR-E-2 registers.
     /// </summary>
     public enum EmrE2Registers
     {
