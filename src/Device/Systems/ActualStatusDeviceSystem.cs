@@ -1,4 +1,3 @@
-using MrE2ModuleSdk.Device.Properties;
 using OptoProductModuleApi.Device;
 
 namespace MrE2ModuleSdk.Device.Systems

@@ -1,10 +1,7 @@
-using System.IO.Ports;
-
 using OptoProductModuleApi.Device;
 
 namespace MrE2ModuleSdk.Device.Systems
 {
-#pragma warning disable 693
 	public class ControlModeDeviceSystem : IDeviceSystem
 	{
 		public long Id => 3;
@@ -13,5 +10,4 @@ namespace MrE2ModuleSdk.Device.Systems
 		{
 		}
 	}
-#pragma warning restore 693
 }
